@@ -1,0 +1,199 @@
+using Stimulsoft.Report;
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace SelteRia
+{
+    public partial class frm_NewCenter : Form
+    {
+        #region Field
+        private static bool result;
+        #endregion
+        public frm_NewCenter()
+        {
+            InitializeComponent();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Only an exactly empty string counts as missing, so spaces alone pass this check.
+                if (Lname1.Text == "" || Lname2.Text == "" ||
+                   NationalCode1.Text == "" || NationalCode2.Text == "" ||
+                   mobile1.Text == "" || mobile2.Text == "" || email1.Text == ""|| email2.Text == "" ||
+                   Grade1.Text == "" || Grade2.Text == ""  || FieldofStudy1.Text == "" ||
+                   FieldofStudy2.Text == ""
+                   )
+                {
+                    MessageBox.Show("لطفا تمام فیلد ها را پر کنید");
+                }
+              
+                else
+                {
+                    // The manager's fields are checked before the expert's. Each failure returns,
+                    // so only the first bad field is reported.
+                    if (check_code(NationalCode1.Text) == false)
+                    {
+                        MessageBox.Show("!لطفا کد ملی مدیر را صحیح وارد نمایید");
+                        return;
+                    }
+                    if (check_mobile(mobile1.Text) == false)
+                    {
+                        MessageBox.Show("!لطفا تلفن همراه مدیررا صحیح وارد نمایید");
+                        return;
+                    }
+                    if (check_mail(email1.Text) == false)
+                    {
+                        MessageBox.Show("!لطفا ایمیل مدیر را صحیح وارد نمایید");
+                        return;
+                    }
+                   
+
+                    if (check_code(NationalCode2.Text) == false)
+                    {
+                        MessageBox.Show("!لطفا کد ملی کارشناس را صحیح وارد نمایید");
+                        return;
+                    }
+                    if (check_mobile(mobile2.Text) == false)
+                    {
+                        MessageBox.Show("!لطفا تلفن همراه کارشناس را صحیح وارد نمایید");
+                        return;
+                    }
+                    if (check_mail(email2.Text) == false)
+                    {
+                        MessageBox.Show("!لطفا ایمیل کارشناس را صحیح وارد نمایید");
+                        return;
+                    }
+
+                    // The two codes are compared only after both are valid.
+                    if (NationalCode1.Text == NationalCode2.Text)
+                    {
+                        MessageBox.Show("!مدیر مرکز و کارشناس نمی تواندیک شخص باشد");
+                        return;
+                    }
+
+                    clsProgress cls = new clsProgress();
+                    cls.startProgress();
+
+                    btmprint.Enabled = false;
+                    StiReport report = new StiReport();
+
+                    // This relative path resolves against the current working directory.
+                    report.Load("Stimulsoft.Report.mrt");
+                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DateCenter.province + "    شهرستان : " + DateCenter.city + "    شهر : " + DateCenter.town + "      ";
+                    report.Dictionary.Variables["Variable10"].Value = "نام مرکز : " + DateCenter.name + "     حقیقی/حقوقی : " + DateCenter.Real_legal + "      نوع مالکیت : " + DateCenter.Ownership;
+                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DateCenter.tell + "      فکس : " + DateCenter.fax + "      کدپستی : " + DateCenter.post;
+                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DateCenter.address;
+                    report.Dictionary.Variables["Variable4"].Value = "نام ونام خانوادگی  : " + Lname1.Text + "      کدملی : " + NationalCode1.Text + "      موبایل : " + mobile1.Text;
+                    report.Dictionary.Variables["Variable5"].Value = "مقطع/رشته تحصیلی : " + Grade1.Text + "-" + FieldofStudy1.Text;
+                    report.Dictionary.Variables["Variable6"].Value = "Email : " + email1.Text;
+                    report.Dictionary.Variables["Variable7"].Value = "نام ونام خانوادگی  : " + Lname2.Text + "      کدملی : " + NationalCode2.Text + "      موبایل : " + mobile2.Text;
+                    report.Dictionary.Variables["Variable8"].Value = "مقطع/رشته تحصیلی : " + Grade2.Text + "-" + FieldofStudy2.Text;
+                    report.Dictionary.Variables["Variable9"].Value = "Email : " + email2.Text;
+
+                    btmprint.Enabled = true;
+                    cls.stopProgress();
+                    // The report is compiled after its variables are set and before it is shown.
+                    report.Compile();
+                    report.Show();
+
+                }
+
+            }
+            catch (Exception)
+            {
+
+                MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید");
+            }
+
+        }
+
+      
+        /// <summary>
+        /// Returns true only for ten digits whose last digit matches a weighted checksum of the
+        /// first nine. Any exception (text shorter than ten characters, or a non-digit) ends in the
+        /// catch, which returns false.
+        /// </summary>
+        public bool check_code(string nationalCode)
+        {
+            try
+            {
+                // Every repeated-digit code passes the checksum (1111111111: weighted sum 54, 54 %
+                // 11 = 10, 11 - 10 = 1), so these are rejected first.
+                var blacklist = new[] { "0000000000", "1111111111", "2222222222", "3333333333", "4444444444", "5555555555", "6666666666", "7777777777", "8888888888", "9999999999" };
+                if (blacklist.Contains(nationalCode))
+                    return false;
+
+                var chars = nationalCode.ToCharArray();
+                var num0 = Convert.ToInt32(chars[0].ToString()) * 10;
+                var num2 = Convert.ToInt32(chars[1].ToString()) * 9;
+                var num3 = Convert.ToInt32(chars[2].ToString()) * 8;
+                var num4 = Convert.ToInt32(chars[3].ToString()) * 7;
+                var num5 = Convert.ToInt32(chars[4].ToString()) * 6;
+                var num6 = Convert.ToInt32(chars[5].ToString()) * 5;
+                var num7 = Convert.ToInt32(chars[6].ToString()) * 4;
+                var num8 = Convert.ToInt32(chars[7].ToString()) * 3;
+                var num9 = Convert.ToInt32(chars[8].ToString()) * 2;
+                var a = Convert.ToInt32(chars[9].ToString());
+
+                // Weights run 10 down to 2. For 0012345679 the sum is 112 and 112 % 11 = 2, so the
+                // check digit must be 11 - 2 = 9.
+                var b = ((((((((num0 + num2) + num3) + num4) + num5) + num6) + num7) + num8) + num9) % 11;
+                // A remainder of 0 or 1 is used directly as the check digit. Otherwise the check
+                // digit is 11 minus the remainder.
+                return (b < 2 && a == b) || (b >= 2 && 11 - b == a);
+            }
+            catch
+            {
+                result = false;
+            }
+            return result;
+        }
+        public bool check_mail(string email)
+        {
+            // The local part and each domain label must start and end with a letter or digit. The
+            // last label must be 2 to 9 letters.
+            if (Regex.IsMatch(email, @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$"))
+                return true;
+            else
+                return false;
+        }
+        public bool check_mobile(string mobile)
+        {
+            // The pattern has no anchors, so it matches wherever it appears in the text. Both
+            // 09121234567 and 0912-123-4567 match.
+            if (Regex.IsMatch(mobile, @"09-?[0-9]{2}-?[0-9]{3}-?[0-9]{4}"))
+                return true;
+            else
+                return false;
+        }
+        private void ChangeToPersian()
+        {
+            InputLanguage.CurrentInputLanguage =
+                InputLanguage.FromCulture(new CultureInfo("fa-ir"));
+        }
+
+        private void Lname1_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void ChangeToEnglish()
+        {
+            InputLanguage.CurrentInputLanguage =
+                InputLanguage.FromCulture(new CultureInfo("en-us"));
+        }
+
+        private void email1_MouseEnter(object sender, EventArgs e)
+        {
+        }
+
+        private void email1_MouseLeave(object sender, EventArgs e)
+        {
+        }
+    }
+}
