@@ -12,6 +12,14 @@ namespace SelteRia
 {
     public partial class Form1 : Form
     {
+        #region Field
+        private static bool result;
+        private string change_1, change_2, change_3;
+        #endregion
+        public Form1()
+        {
+            InitializeComponent();
+        }
 
 
         #region//اول

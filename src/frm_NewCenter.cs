@@ -1,4 +1,5 @@
 using Stimulsoft.Report;
+using clsFunctions;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

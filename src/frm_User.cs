@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Stimulsoft.Report;
+using clsFunctions;
 
 namespace SelteRia
 {
