@@ -274,6 +274,7 @@ namespace SelteRia
             this.tCNG1.Name = "tCNG1";
             this.tCNG1.Size = new System.Drawing.Size(210, 22);
             this.tCNG1.TabIndex = 0;
+            this.tCNG1.Text = global::SelteRia.Properties.Settings.Default.ostan;
             // 
             // lCNG1
             // 
@@ -290,6 +291,7 @@ namespace SelteRia
             this.tCNG2.Name = "tCNG2";
             this.tCNG2.Size = new System.Drawing.Size(210, 22);
             this.tCNG2.TabIndex = 2;
+            this.tCNG2.Text = global::SelteRia.Properties.Settings.Default.sha;
             // 
             // lCNG2
             // 
@@ -306,6 +308,7 @@ namespace SelteRia
             this.tCNG3.Name = "tCNG3";
             this.tCNG3.Size = new System.Drawing.Size(210, 22);
             this.tCNG3.TabIndex = 4;
+            this.tCNG3.Text = global::SelteRia.Properties.Settings.Default.cite;
             // 
             // lCNG3
             // 
@@ -322,6 +325,7 @@ namespace SelteRia
             this.tCNG4.Name = "tCNG4";
             this.tCNG4.Size = new System.Drawing.Size(210, 22);
             this.tCNG4.TabIndex = 6;
+            this.tCNG4.Text = global::SelteRia.Properties.Settings.Default.name;
             // 
             // lCNG4
             // 
@@ -338,6 +342,7 @@ namespace SelteRia
             this.tCNG5.Name = "tCNG5";
             this.tCNG5.Size = new System.Drawing.Size(210, 22);
             this.tCNG5.TabIndex = 8;
+            this.tCNG5.Text = global::SelteRia.Properties.Settings.Default.ip;
             this.tCNG5.TextChanged += new System.EventHandler(this.tCNG5_TextChanged);
             // 
             // lCNG5
@@ -355,6 +360,7 @@ namespace SelteRia
             this.tCNG6.Name = "tCNG6";
             this.tCNG6.Size = new System.Drawing.Size(210, 22);
             this.tCNG6.TabIndex = 10;
+            this.tCNG6.Text = global::SelteRia.Properties.Settings.Default.tel;
             this.tCNG6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tCNG6_KeyPress);
             // 
             // lCNG6
@@ -372,6 +378,7 @@ namespace SelteRia
             this.tCNG7.Name = "tCNG7";
             this.tCNG7.Size = new System.Drawing.Size(210, 22);
             this.tCNG7.TabIndex = 12;
+            this.tCNG7.Text = global::SelteRia.Properties.Settings.Default.fax;
             this.tCNG7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tCNG7_KeyPress);
             // 
             // lCNG7
@@ -389,6 +396,7 @@ namespace SelteRia
             this.tCNG8.Name = "tCNG8";
             this.tCNG8.Size = new System.Drawing.Size(210, 22);
             this.tCNG8.TabIndex = 14;
+            this.tCNG8.Text = global::SelteRia.Properties.Settings.Default.post;
             this.tCNG8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tCNG8_KeyPress);
             // 
             // lCNG8
@@ -406,6 +414,7 @@ namespace SelteRia
             this.tCNG9.Name = "tCNG9";
             this.tCNG9.Size = new System.Drawing.Size(210, 22);
             this.tCNG9.TabIndex = 16;
+            this.tCNG9.Text = global::SelteRia.Properties.Settings.Default.address;
             // 
             // lCNG9
             // 
@@ -1370,6 +1379,7 @@ namespace SelteRia
             this.btn_newtlc.Text = "مرحله بعد";
             this.btn_newtlc.UseVisualStyleBackColor = false;
             this.btn_newtlc.Visible = false;
+            this.btn_newtlc.Click += new System.EventHandler(this.btn_newtlc_Click);
             // 
             // tabPage11
             // 
@@ -1473,6 +1483,7 @@ namespace SelteRia
             this.txtchange_province.Name = "txtchange_province";
             this.txtchange_province.Size = new System.Drawing.Size(210, 22);
             this.txtchange_province.TabIndex = 0;
+            this.txtchange_province.Text = global::SelteRia.Properties.Settings.Default.ostan;
             // 
             // lc1
             // 
@@ -1489,6 +1500,7 @@ namespace SelteRia
             this.txtchange_city.Name = "txtchange_city";
             this.txtchange_city.Size = new System.Drawing.Size(210, 22);
             this.txtchange_city.TabIndex = 2;
+            this.txtchange_city.Text = global::SelteRia.Properties.Settings.Default.sha;
             // 
             // lc2
             // 
@@ -1842,6 +1854,7 @@ namespace SelteRia
             this.txtchange_twon.Name = "txtchange_twon";
             this.txtchange_twon.Size = new System.Drawing.Size(210, 22);
             this.txtchange_twon.TabIndex = 17;
+            this.txtchange_twon.Text = global::SelteRia.Properties.Settings.Default.cite;
             // 
             // lc18
             // 
@@ -1882,6 +1895,7 @@ namespace SelteRia
             this.txtchange_Name.Name = "txtchange_Name";
             this.txtchange_Name.Size = new System.Drawing.Size(210, 22);
             this.txtchange_Name.TabIndex = 0;
+            this.txtchange_Name.Text = global::SelteRia.Properties.Settings.Default.name;
             // 
             // label42
             // 
@@ -1898,6 +1912,7 @@ namespace SelteRia
             this.txtchange_Real_legal.Name = "txtchange_Real_legal";
             this.txtchange_Real_legal.Size = new System.Drawing.Size(210, 22);
             this.txtchange_Real_legal.TabIndex = 2;
+            this.txtchange_Real_legal.Text = global::SelteRia.Properties.Settings.Default.type;
             // 
             // lch_m2
             // 
@@ -1914,6 +1929,7 @@ namespace SelteRia
             this.txtchange_Ownership.Name = "txtchange_Ownership";
             this.txtchange_Ownership.Size = new System.Drawing.Size(210, 22);
             this.txtchange_Ownership.TabIndex = 4;
+            this.txtchange_Ownership.Text = global::SelteRia.Properties.Settings.Default.malkit;
             // 
             // lch_m3
             // 
@@ -1930,6 +1946,7 @@ namespace SelteRia
             this.txtchange_tell.Name = "txtchange_tell";
             this.txtchange_tell.Size = new System.Drawing.Size(210, 22);
             this.txtchange_tell.TabIndex = 6;
+            this.txtchange_tell.Text = global::SelteRia.Properties.Settings.Default.tel;
             // 
             // lch_m4
             // 
@@ -1946,6 +1963,7 @@ namespace SelteRia
             this.txtchange_fax.Name = "txtchange_fax";
             this.txtchange_fax.Size = new System.Drawing.Size(210, 22);
             this.txtchange_fax.TabIndex = 8;
+            this.txtchange_fax.Text = global::SelteRia.Properties.Settings.Default.fax;
             // 
             // lch_m5
             // 
@@ -1962,6 +1980,7 @@ namespace SelteRia
             this.txtchange_post.Name = "txtchange_post";
             this.txtchange_post.Size = new System.Drawing.Size(210, 22);
             this.txtchange_post.TabIndex = 10;
+            this.txtchange_post.Text = global::SelteRia.Properties.Settings.Default.post;
             // 
             // lch_m6
             // 
@@ -1978,6 +1997,7 @@ namespace SelteRia
             this.txtchange_adrees.Name = "txtchange_adrees";
             this.txtchange_adrees.Size = new System.Drawing.Size(210, 22);
             this.txtchange_adrees.TabIndex = 12;
+            this.txtchange_adrees.Text = global::SelteRia.Properties.Settings.Default.address;
             // 
             // lch_m7
             // 

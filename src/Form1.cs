@@ -355,6 +355,32 @@ namespace SelteRia
             lb_Attention.Text = " افزودن خط جدید به مرکز";
             DateCenter.select = 3;
         }
+
+        // Hands the centre's details on to the request form of the chosen kind.
+        private void btn_newtlc_Click(object sender, EventArgs e)
+        {
+            DateCenter.province = txtpetrol_province.Text;
+            DateCenter.city = txtpetrol_city.Text;
+            DateCenter.town = txtpetrol_town.Text;
+            DateCenter.name = txtpetrol_name.Text;
+            DateCenter.tell = txtpetrol_tell.Text;
+            DateCenter.fax = txtpetrol_fax.Text;
+            DateCenter.post = txtpetrol_post.Text;
+            DateCenter.address = txtpetrol_address.Text;
+            DateCenter.centerid = txtpetrol_idcenter.Text;
+            DateCenter.lineid = txtpetrol_line.Text;
+            DateCenter.owner = txtpetrol_onwername.Text;
+            DateCenter.Real_legal = txtpetrol_Real_legal.Text;
+            DateCenter.Ownership = txtpetrol_Ownership.Text;
+            if (DateCenter.select == 1)
+            {
+                new frm_NewCenter().Show();
+            }
+            else
+            {
+                new frm_User().Show();
+            }
+        }
         #endregion      
 
         #region //تغیرات مرکز

@@ -39,7 +39,7 @@ namespace Stimulsoft.Report
         public void Show()
         {
             Form viewer = new Form { Text = title, RightToLeft = RightToLeft.Yes, Size = new Size(700, 500), StartPosition = FormStartPosition.CenterScreen };
-            viewer.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical, Font = new Font("Tahoma", 10F), Text = text });
+            viewer.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, TabStop = false, BackColor = Color.White, Dock = DockStyle.Fill, ScrollBars = ScrollBars.Vertical, Font = new Font("Tahoma", 10F), Text = text });
             viewer.Show();
         }
     }
