@@ -65,14 +65,17 @@ namespace SelteRia.Tests
                 "1234567891", "09121234567", "ali@example.com", "دکترا - Mechanic", "InspectCo", "insp@example.com", "411", "999", "1010", "مستقل CNG");
         }
 
+        internal static readonly string[] CngChange = { "txthydroch1", "C12", "txthydroch2", "Azadi", "txthydroch3", "10.1.1.5", "txthydroch11", "Tehran",
+            "txthydroch13", "Tajrish", "txthydroch9", "Ali", "txthydrochmobile", "09121234567", "txthydrochemail", "ali@example.com" };
+
         [Theory]
         [InlineData("rbhydroch1", "txthydroch6", "NewName", "نام جدید مرکز : NewName")]
         [InlineData("rbhydroch2", "txthydroch7", "NewInspect", "نام شرکت بازرسی جدید : NewInspect")]
         public void ChangeCngCentre(string option, string field, string value, string printed)
         {
             Form1 main = OnTab("tabPage9", option);
-            Ui.Fill(main, "txthydroch1", "C12", "txthydroch2", "Azadi", "txthydroch3", "10.1.1.5", "txthydroch11", "Tehran", "txthydroch13", "Tajrish",
-                "txthydroch9", "Ali", "txthydrochmobile", "09121234567", "txthydrochemail", "ali@example.com", field, value);
+            Ui.Fill(main, CngChange);
+            Ui.Fill(main, field, value);
             if (option == "rbhydroch2")
                 Ui.Fill(main, "txthydroch5", "OldInspect", "txthydrochemailbzrasi", "insp@example.com");
             Assert.Null(Ui.Click(main, "button3"));

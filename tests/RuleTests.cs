@@ -82,8 +82,8 @@ namespace SelteRia.Tests
         public void ChangeCngCentre_ChecksFieldsAndSwitchesOptionFields()
         {
             Form1 main = OnTab("tabPage9", "rbhydroch1");
-            Ui.Fill(main, "txthydroch1", "C12", "txthydroch2", "Azadi", "txthydroch3", "10.1.1.5", "txthydroch11", "Tehran", "txthydroch13", "",
-                "txthydroch9", "Ali", "txthydrochmobile", "0912", "txthydroch6", "NewName");
+            Ui.Fill(main, CngChange);
+            Ui.Fill(main, "txthydroch13", "", "txthydrochmobile", "0912", "txthydroch6", "NewName");
             Assert.Equal(FillAll, Ui.Click(main, "button3"));
             Ui.Fill(main, "txthydroch13", "Tajrish");
             Assert.Equal("!لطفا تلفن همراه مدیررا صحیح وارد نمایید", Ui.Click(main, "button3"));
@@ -270,8 +270,7 @@ namespace SelteRia.Tests
                 else if (template == "Stimulsoft.ReportHChange.mrt")
                 {
                     Form1 main = OnTab("tabPage9", "rbhydroch1");
-                    Ui.Fill(main, "txthydroch1", "C12", "txthydroch2", "Azadi", "txthydroch3", "10.1.1.5", "txthydroch11", "Tehran", "txthydroch13", "Tajrish",
-                        "txthydroch9", "Ali", "txthydrochmobile", "09121234567");
+                    Ui.Fill(main, CngChange);
                     message = Ui.Click(main, "button3");
                 }
                 else
