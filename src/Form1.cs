@@ -26,6 +26,7 @@ namespace SelteRia
         //ایجاد مرکز
         private void button1_Click_1(object sender, EventArgs e)
         {
+            clsProgress oprogress = new clsProgress();
             try
             {
                 // lCNGLLL is a label that stays empty until rb_b or rb_m sets it, so this check
@@ -72,7 +73,6 @@ namespace SelteRia
                 }
                 else
                 {
-                    clsProgress oprogress = new clsProgress();
                     oprogress.startProgress();
                     btn_shahrdari.Enabled = false;
                     StiReport report = new StiReport();
@@ -104,7 +104,11 @@ namespace SelteRia
             }
 
             catch
-            { MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید"); }
+            {
+                oprogress.stopProgress();
+                btn_shahrdari.Enabled = true;
+                MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید");
+            }
             // This sits outside the try, so it also runs when fields were empty or the report
             // threw. Only ostan, sha, cite, name, tel, fax, post, address and ip are stored.
             Properties.Settings.Default.ostan = tCNG1.Text;
@@ -236,6 +240,7 @@ namespace SelteRia
 
         private void button3_Click(object sender, EventArgs e)
         {
+            clsProgress oprogress = new clsProgress();
             try
 
             {
@@ -260,7 +265,6 @@ namespace SelteRia
                 }
                 else
                 {
-                    clsProgress oprogress = new clsProgress();
                     oprogress.startProgress();
 
                     btn_shahrdari.Enabled = false;
@@ -294,7 +298,11 @@ namespace SelteRia
                 }
             }
             catch (Exception ex)
-            { MessageBox.Show(ex.ToString()); }
+            {
+                oprogress.stopProgress();
+                btn_shahrdari.Enabled = true;
+                MessageBox.Show(ex.ToString());
+            }
         }
 
         /// <summary>
@@ -418,6 +426,7 @@ namespace SelteRia
 
         private void button1_Click(object sender, EventArgs e)
         {
+            clsProgress oprogress = new clsProgress();
             try
             {
                 // Each mode is tested in its own if, not else-if. If several were checked, each
@@ -447,11 +456,11 @@ namespace SelteRia
                     }
                     else
                     {
-                        clsProgress oprogress = new clsProgress();
                         oprogress.startProgress();
                         btn_change.Enabled = false;
-                        // change_1..3 are assigned only when their option is checked and are not
-                        // reset in this method. They are appended to the duty line on Variable10.
+                        // change_1..3 are emptied, then set for each option that is checked. They are
+                        // appended to the duty line on Variable10.
+                        change_1 = change_2 = change_3 = "";
                         if (r_s.Checked)
                         {
                             change_1 = "-" + r_s.Text;
@@ -503,9 +512,9 @@ namespace SelteRia
                     }
                     else
                     {
-                        clsProgress oprogress = new clsProgress();
                         oprogress.startProgress();
                         btn_change.Enabled = false;
+                        change_1 = change_2 = change_3 = "";
                         if (r_s.Checked)
                         {
                             change_1 = "-" + r_s.Text;
@@ -550,7 +559,6 @@ namespace SelteRia
                     }
                     else
                     {
-                        clsProgress oprogress = new clsProgress();
                         oprogress.startProgress();
                         btn_change.Enabled = false;
                         StiReport report = new StiReport();
@@ -594,7 +602,6 @@ namespace SelteRia
                     }
                     else if (txtchange_Description.Text != "")
                     {
-                        clsProgress oprogress = new clsProgress();
                         oprogress.startProgress();
                         btn_change.Enabled = false;
                         StiReport report = new StiReport();
@@ -619,7 +626,11 @@ namespace SelteRia
                 }
             }
             catch
-            { MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید"); }
+            {
+                oprogress.stopProgress();
+                btn_change.Enabled = true;
+                MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید");
+            }
         }
 
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
@@ -694,13 +705,12 @@ namespace SelteRia
                 // example, "1111111111" sums to 54, 54 % 11 = 10, and 11 - 10 = 1 is its own last
                 // digit. "0000000000" sums to 0 with check digit 0.
                 string[] ValueNat = new string[] { "0000000000", "1111111111", "2222222222", "3333333333", "4444444444", "5555555555", "6666666666", "7777777777", "8888888888", "9999999999" };
-                if (ValueNat.Contains(nationalCode))
+                if (ValueNat.Contains(nationalCode) || nationalCode.Length != 10)
                 {
                     return false;
                 }
-                // Fewer than ten characters throws on indexing, and a non-ASCII or non-digit
-                // character throws in Convert.ToInt32. Both end in the catch. Characters after the
-                // tenth are not read.
+                // Any length but ten is refused above, and a non-ASCII or non-digit character
+                // throws in Convert.ToInt32, which ends in the catch.
                 char[] chArray = nationalCode.ToCharArray();
                 // Worked example: for 123456789x the sum is 10+18+24+28+30+30+28+24+18 = 210.
                 int num = (Convert.ToInt32(chArray[0].ToString()) * 10) + (Convert.ToInt32(chArray[1].ToString()) * 9) + (Convert.ToInt32(chArray[2].ToString()) * 8) +
@@ -744,7 +754,7 @@ namespace SelteRia
             // Anchored at both ends. The part before @ starts and ends with a letter or digit.
             // Each domain label needs at least two characters, starting and ending alphanumeric.
             // The last label is 2 to 9 ASCII letters.
-            if (Regex.IsMatch(email, @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$"))
+            if (Regex.IsMatch(email, @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$"))
             {
                 return true;
             }
@@ -754,9 +764,9 @@ namespace SelteRia
 
         public bool check_mobile(string mobile)
         {
-            // Accepts "09" then 2, 3 and 4 ASCII digits, with an optional hyphen before each
-            // group. Both 09123456789 and 09-12-345-6789 match.
-            if (Regex.IsMatch(mobile, @"09-?[0-9]{2}-?[0-9]{3}-?[0-9]{4}"))
+            // The whole text must be "09" then 2, 3 and 4 ASCII digits, with an optional hyphen
+            // before each group. Both 09123456789 and 09-12-345-6789 match.
+            if (Regex.IsMatch(mobile, @"^09-?[0-9]{2}-?[0-9]{3}-?[0-9]{4}$"))
             {
                 return true;
             }

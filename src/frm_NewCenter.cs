@@ -21,6 +21,7 @@ namespace SelteRia
 
         private void button1_Click(object sender, EventArgs e)
         {
+            clsProgress cls = new clsProgress();
             try
             {
                 // Only an exactly empty string counts as missing, so spaces alone pass this check.
@@ -78,7 +79,6 @@ namespace SelteRia
                         return;
                     }
 
-                    clsProgress cls = new clsProgress();
                     cls.startProgress();
 
                     btmprint.Enabled = false;
@@ -108,7 +108,8 @@ namespace SelteRia
             }
             catch (Exception)
             {
-
+                cls.stopProgress();
+                btmprint.Enabled = true;
                 MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید");
             }
 
@@ -117,7 +118,7 @@ namespace SelteRia
       
         /// <summary>
         /// Returns true only for ten digits whose last digit matches a weighted checksum of the
-        /// first nine. Any exception (text shorter than ten characters, or a non-digit) ends in the
+        /// first nine. Any other length is refused, and any exception (a non-digit) ends in the
         /// catch, which returns false.
         /// </summary>
         public bool check_code(string nationalCode)
@@ -127,7 +128,7 @@ namespace SelteRia
                 // Every repeated-digit code passes the checksum (1111111111: weighted sum 54, 54 %
                 // 11 = 10, 11 - 10 = 1), so these are rejected first.
                 var blacklist = new[] { "0000000000", "1111111111", "2222222222", "3333333333", "4444444444", "5555555555", "6666666666", "7777777777", "8888888888", "9999999999" };
-                if (blacklist.Contains(nationalCode))
+                if (blacklist.Contains(nationalCode) || nationalCode.Length != 10)
                     return false;
 
                 var chars = nationalCode.ToCharArray();
@@ -159,16 +160,16 @@ namespace SelteRia
         {
             // The local part and each domain label must start and end with a letter or digit. The
             // last label must be 2 to 9 letters.
-            if (Regex.IsMatch(email, @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$"))
+            if (Regex.IsMatch(email, @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$"))
                 return true;
             else
                 return false;
         }
         public bool check_mobile(string mobile)
         {
-            // The pattern has no anchors, so it matches wherever it appears in the text. Both
-            // 09121234567 and 0912-123-4567 match.
-            if (Regex.IsMatch(mobile, @"09-?[0-9]{2}-?[0-9]{3}-?[0-9]{4}"))
+            // The pattern is anchored, so the whole text must match. Both 09121234567 and
+            // 0912-123-4567 match.
+            if (Regex.IsMatch(mobile, @"^09-?[0-9]{2}-?[0-9]{3}-?[0-9]{4}$"))
                 return true;
             else
                 return false;

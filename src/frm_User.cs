@@ -19,7 +19,7 @@ namespace SelteRia
         /// These are the access-level parts read from the r_s, r_p and r_az boxes of each person.
         /// Only c2 starts as ""; the others start null, which string concatenation treats as empty.
         /// The b and c parts carry a leading "-", so ticking r_s_1 and r_az_1 yields r_s_1.Text +
-        /// "-" + r_az_1.Text. Each is assigned only when its box is ticked.
+        /// "-" + r_az_1.Text. In mode 2 all are emptied on each print, then set for each ticked box.
         /// </summary>
         String a1, a2, b1, b2, c1, c2 = "";
         static bool result = false;
@@ -32,6 +32,7 @@ namespace SelteRia
         {
             if (DateCenter.select == 3)
             {
+                clsProgress p = new clsProgress();
                 try
                 {
                     // lineCount_KeyPress limits typing to digits, '.' and control keys, so only
@@ -42,7 +43,6 @@ namespace SelteRia
                         return;
                     }
 
-                    clsProgress p = new clsProgress();
                     p.startProgress();
                     btnprint.Enabled = false;
 
@@ -71,15 +71,19 @@ namespace SelteRia
                 }
                 catch (Exception)
                 {
-                    // Any exception while loading, filling or showing the report ends here with
-                    // one generic message.
+                    // Any exception while loading, filling or showing the report ends here: the
+                    // progress display stops, printing is enabled again and one generic message shows.
+                    p.stopProgress();
+                    btnprint.Enabled = true;
                     MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید");
                 }
             }
             else if (DateCenter.select == 2)
             {
+                clsProgress p = new clsProgress();
                 try
                 {
+                    a1 = a2 = b1 = b2 = c1 = c2 = "";
                     if (r_s_1.Checked)
                     { a1 = r_s_1.Text; }
                     if (r_p_1.Checked)
@@ -117,11 +121,11 @@ namespace SelteRia
                         return;
                     }
                     //================================Check_NullKarshinas============================================
-                    if (Lname2.Text != "")
+                    if (Lname2.Text != "" || NationalCode2.Text != "")
                     {
-                        // The second person is checked only when Lname2 has text; otherwise this
-                        // whole block is skipped.
-                        if (NationalCode2.Text == "" || Lname2.Text == "" || mobile2.Text == "" || Grade2.Text == "" || FieldofStudy2.Text == "" || email2.Text == "" || comboBoxCNG1.Text == "" || cbm_premission2.Text == "")
+                        // The second person is checked when Lname2 or NationalCode2 has text, as the
+                        // report prints it then; otherwise this whole block is skipped.
+                        if (NationalCode2.Text == "" || Lname2.Text == "" || mobile2.Text == "" || Grade2.Text == "" || FieldofStudy2.Text == "" || email2.Text == "" || comboBoxCNG2.Text == "" || cbm_premission2.Text == "")
                         {
                             MessageBox.Show("لطفا تمام فیلد ها مربوط کارشناس/کاربر دوم را پر کنید");
                             return;
@@ -143,7 +147,6 @@ namespace SelteRia
                             return;
                         }
                     }
-                    clsProgress p = new clsProgress();
                     p.startProgress();
                     btnprint.Enabled = false;
 
@@ -190,12 +193,15 @@ namespace SelteRia
                 }
                 catch (Exception)
                 {
+                    p.stopProgress();
+                    btnprint.Enabled = true;
                     MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید");
                 }
             }
 
             else if (DateCenter.select == 4)
             {
+                clsProgress p = new clsProgress();
                 try
                 {
                     if (r_s_1.Checked)
@@ -257,7 +263,6 @@ namespace SelteRia
                             return;
                         }
                     }
-                    clsProgress p = new clsProgress();
                     p.startProgress();
                     btnprint.Enabled = false;
 
@@ -298,6 +303,8 @@ namespace SelteRia
                 }
                 catch (Exception)
                 {
+                    p.stopProgress();
+                    btnprint.Enabled = true;
                     MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید");
                 }
             }
@@ -375,12 +382,11 @@ namespace SelteRia
                 // gives sum 54, remainder 10, check 11 - 10 = 1.
                 var invalidCodes = new[] { "0000000000", "1111111111", "2222222222", "3333333333", "4444444444", "5555555555", "6666666666", "7777777777", "8888888888", "9999999999" };
 
-                if (invalidCodes.Contains(nationalCode))
+                if (invalidCodes.Contains(nationalCode) || nationalCode.Length != 10)
                     return false;
 
-                // Only the first ten characters are read. A null string, fewer than ten characters
-                // or a non-digit character throws here or in Convert.ToInt32, and the catch then
-                // returns false.
+                // Any length but ten is refused above. A null string or a non-digit character
+                // throws there or in Convert.ToInt32, and the catch then returns false.
                 var chArray = nationalCode.ToCharArray();
                 var num0 = Convert.ToInt32(chArray[0].ToString()) * 10;
                 var num2 = Convert.ToInt32(chArray[1].ToString()) * 9;
@@ -415,7 +421,7 @@ namespace SelteRia
             // The pattern is anchored at both ends. The part before @ and each domain label must
             // start and end with a letter or digit, so every label before the last needs at least
             // two characters. The last label must be 2 to 9 ASCII letters.
-            if (Regex.IsMatch(email, @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$"))
+            if (Regex.IsMatch(email, @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$"))
             {
                 return true;
             }
@@ -426,11 +432,11 @@ namespace SelteRia
         }
         public bool check_mobile(string mobile)
         {
-            // The pattern has no ^ or $, so a match anywhere in the text is enough. A dash is
-            // optional after the four-digit prefix and after the next three digits. Accepted
+            // The pattern is anchored, so the whole text must match. A dash is optional after
+            // the four-digit prefix and after the next three digits. Accepted
             // prefixes are 0901-0902, 0910-0919, 0920-0921 and 0930-0939. Example: 09121234567
             // matches as 0912, 123, 4567.
-            if (Regex.IsMatch(mobile, @"09(0[1-2]|1[0-9]|3[0-9]|2[0-1])-?[0-9]{3}-?[0-9]{4}"))
+            if (Regex.IsMatch(mobile, @"^09(0[1-2]|1[0-9]|3[0-9]|2[0-1])-?[0-9]{3}-?[0-9]{4}$"))
             {
                 return true;
             }

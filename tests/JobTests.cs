@@ -165,6 +165,9 @@ namespace SelteRia.Tests
             Assert.Null(Ui.Click(main, "btn_change"));
             AssertHolds(Ui.Report(), "Fars", "Shiraz", "Marvdasht", "5501", "Reza", "New", "09352222222", "0012345679", "new@example.com",
                 "دکترا-Chemistry", "مسئولیت جدید : کاربر-صدور-آزمونگر");
+            Ui.Find<CheckBox>(main, "r_az").Checked = false;
+            Assert.Null(Ui.Click(main, "btn_change"));
+            Assert.Contains("مسئولیت جدید : کاربر-صدور\r\n", Ui.Report());
         }
 
         internal static readonly string[] CentreDetails = { "txtchange_Name", "Parsian", "txtchange_Real_legal", "حقیقی", "txtchange_Ownership", "ملکی",

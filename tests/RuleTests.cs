@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 using static SelteRia.Tests.JobTests;
@@ -39,6 +40,7 @@ namespace SelteRia.Tests
         [InlineData("09221234567", true, false)]
         [InlineData("0912123456", false, false)]
         [InlineData("08121234567", false, false)]
+        [InlineData("091212345678", false, false)]  // a valid number with a digit after it
         public void MobileCheck(string mobile, bool mainAndNewCentre, bool user)
         {
             Assert.Equal(mainAndNewCentre, new Form1().check_mobile(mobile));
@@ -53,11 +55,15 @@ namespace SelteRia.Tests
         [InlineData(".ali@example.com", false)]
         [InlineData("ali@example", false)]
         [InlineData("ali@example.com x", false)]
+        [InlineData("aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa", false)]  // long text with no @ is refused at once
         public void EmailCheck(string email, bool valid)
         {
-            Assert.Equal(valid, new Form1().check_mail(email));
-            Assert.Equal(valid, new frm_NewCenter().check_mail(email));
-            Assert.Equal(valid, new frm_User().check_mail(email));
+            foreach (Func<string, bool> check in new Func<string, bool>[] { new Form1().check_mail, new frm_NewCenter().check_mail, new frm_User().check_mail })
+            {
+                Task<bool> run = Task.Run(() => check(email));
+                Assert.True(run.Wait(5000), "check_mail still running after 5 s");
+                Assert.Equal(valid, run.Result);
+            }
         }
 
         [Fact]
@@ -137,6 +143,7 @@ namespace SelteRia.Tests
             Ui.Find<ComboBox>(form, "cbm_premission").SelectedIndex = 0;
             Ui.Fill(form, "Lname2", "Sara");
             Assert.Equal("لطفا تمام فیلد ها مربوط کارشناس/کاربر دوم را پر کنید", Ui.Click(form, "btnprint"));
+            Ui.Find<ComboBox>(form, "comboBoxCNG2").SelectedIndex = 0;
             Ui.Fill(form, "NationalCode2", "1111111111", "mobile2", "09351234567", "email2", "sara@example.com", "Grade2", "دکترا",
                 "FieldofStudy2", "Chemistry", "cbm_premission2", "کارشناس");
             Assert.Equal("!لطفا کد ملی کارشناس/کاربر دوم را صحیح وارد نمایید", Ui.Click(form, "btnprint"));
@@ -185,6 +192,9 @@ namespace SelteRia.Tests
             Ui.Fill(form, Person1);
             Assert.Null(Ui.Click(form, "btnprint"));
             Assert.Contains("سطح دسترسی :صدور-آزمونگر", Ui.Report());
+            Ui.Find<CheckBox>(form, "r_az_1").Checked = false;
+            Assert.Null(Ui.Click(form, "btnprint"));
+            Assert.Contains("سطح دسترسی :صدور\r\n", Ui.Report());
             level.SelectedIndex = 0;
             Assert.False(Ui.Find<CheckBox>(form, "r_s_1").Visible);
 
@@ -249,10 +259,12 @@ namespace SelteRia.Tests
         }
 
         [Theory]
-        [InlineData("Stimulsoft.ReportH.mrt", "Variable14")]
-        [InlineData("Stimulsoft.ReportHChange.mrt", "Variable13")]
-        [InlineData("Stimulsoft.Check.Reportkh.mrt", "Variable4")]
-        public void TemplateLackingAVariable_EndsInTheFormsErrorMessage(string template, string variable)
+        [InlineData("Stimulsoft.ReportH.mrt", "Variable14", "btn_shahrdari")]
+        [InlineData("Stimulsoft.ReportHChange.mrt", "Variable13", "btn_shahrdari")]
+        [InlineData("Stimulsoft.Check.Reportkh.mrt", "Variable4", "btnprint")]
+        [InlineData("Stimulsoft.Report.mrt", "Variable9", "btmprint")]
+        [InlineData("Stimulsoft.Change.mrt", "Variable10", "btn_change")]
+        public void TemplateLackingAVariable_EndsInTheFormsErrorMessage(string template, string variable, string button)
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()), home = Environment.CurrentDirectory;
             Directory.CreateDirectory(folder);
@@ -260,28 +272,43 @@ namespace SelteRia.Tests
             Environment.CurrentDirectory = folder;
             try
             {
-                string message;
+                Form form;
                 if (template == "Stimulsoft.ReportH.mrt")
                 {
-                    Form1 main = FillCngCentre();
-                    Ui.Check(main, "rb_b");
-                    message = Ui.Click(main, "btn_shahrdari");
+                    form = FillCngCentre();
+                    Ui.Check(form, "rb_b");
                 }
                 else if (template == "Stimulsoft.ReportHChange.mrt")
                 {
-                    Form1 main = OnTab("tabPage9", "rbhydroch1");
-                    Ui.Fill(main, CngChange);
-                    message = Ui.Click(main, "button3");
+                    form = OnTab("tabPage9", "rbhydroch1");
+                    Ui.Fill(form, CngChange);
+                }
+                else if (template == "Stimulsoft.Change.mrt")
+                {
+                    form = OnTab("tabPage11", "rb_delete");
+                    Ui.Fill(form, ChangeCentre);
+                    Ui.Fill(form, FormerUser);
+                    Ui.Fill(form, NewUser);
+                }
+                else if (template == "Stimulsoft.Report.mrt")
+                {
+                    PetrolRequest("rb_newcenter");
+                    form = Ui.OpenForm<frm_NewCenter>();
+                    Ui.Fill(form, Person1);
+                    Ui.Fill(form, "Lname2", "Sara", "NationalCode2", "0012345679", "mobile2", "09351234567", "email2", "sara@example.com", "Grade2", "دکترا", "FieldofStudy2", "Chemistry");
                 }
                 else
                 {
                     PetrolRequest("rb_Line");
-                    frm_User form = Ui.OpenForm<frm_User>();
+                    form = Ui.OpenForm<frm_User>();
                     Ui.Fill(form, "lineCount", "2");
-                    message = Ui.Click(form, "btnprint");
                 }
+                string message = Ui.Click(form, template == "Stimulsoft.ReportHChange.mrt" ? "button3" : button);
                 Assert.Contains(template == "Stimulsoft.ReportHChange.mrt" ? "NullReferenceException" : Failed, message);
                 Assert.Null(Ui.Report());
+                // The progress window is closed and the print button works again.
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), open => open.Controls.Count == 1 && open.Controls[0] is ProgressBar);
+                Assert.True(Ui.Find<Button>(form, button).Enabled);
             }
             finally
             {
