@@ -84,13 +84,16 @@ namespace SelteRia.Tests
                 AssertHolds(Ui.Report(), "نام شرکت بازرسی قبلی : OldInspect", "Email : insp@example.com");
         }
 
+        internal static readonly string[] NewCentreExpert = { "Lname2", "Sara", "NationalCode2", "0012345679", "mobile2", "09351234567", "email2", "sara@example.com",
+            "Grade2", "کارشناسی", "FieldofStudy2", "Chemistry" };
+
         [Fact]
         public void PetrolNewCentre()
         {
             PetrolRequest("rb_newcenter");
             frm_NewCenter form = Ui.OpenForm<frm_NewCenter>();
             Ui.Fill(form, Person1);
-            Ui.Fill(form, "Lname2", "Sara", "NationalCode2", "0012345679", "mobile2", "09351234567", "email2", "sara@example.com", "Grade2", "کارشناسی", "FieldofStudy2", "Chemistry");
+            Ui.Fill(form, NewCentreExpert);
             Assert.Null(Ui.Click(form, "btmprint"));
             AssertHolds(Ui.Report(), Centre);
             AssertHolds(Ui.Report(), "حقوقی", "استیجاری", "Ali", "1234567891", "09121234567", "ali@example.com", "دکترا-Mechanic",

@@ -295,7 +295,7 @@ namespace SelteRia.Tests
                     PetrolRequest("rb_newcenter");
                     form = Ui.OpenForm<frm_NewCenter>();
                     Ui.Fill(form, Person1);
-                    Ui.Fill(form, "Lname2", "Sara", "NationalCode2", "0012345679", "mobile2", "09351234567", "email2", "sara@example.com", "Grade2", "دکترا", "FieldofStudy2", "Chemistry");
+                    Ui.Fill(form, NewCentreExpert);
                 }
                 else
                 {
