@@ -337,7 +337,7 @@ namespace SelteRia
             lb_Attention.Text = "دریافت کد مرکزدر سامانه سیمفا";
             // The request kind is recorded as 1 here, 2 in rb_AddUserandLine, 3 in rb_Line and 4
             // in rb_cngNew. The values must stay distinct.
-            DateCenter.select = 1;
+            DataCenter.select = 1;
         }
 
         private void rb_AddUserandLine_CheckedChanged(object sender, EventArgs e)
@@ -349,7 +349,7 @@ namespace SelteRia
             txtpetrol_Real_legal.Enabled = txtpetrol_Ownership.Enabled = false;
             panelAttention.Visible = true;
             lb_Attention.Text = " افزودن کارشناس / کاربر جدید مرکز";
-            DateCenter.select = 2;
+            DataCenter.select = 2;
         }
 
         private void rb_Line_CheckedChanged(object sender, EventArgs e)
@@ -361,26 +361,26 @@ namespace SelteRia
             txtpetrol_Real_legal.Enabled = txtpetrol_Ownership.Enabled = false;
             panelAttention.Visible = true;
             lb_Attention.Text = " افزودن خط جدید به مرکز";
-            DateCenter.select = 3;
+            DataCenter.select = 3;
         }
 
         // Hands the centre's details on to the request form of the chosen kind.
         private void btn_newtlc_Click(object sender, EventArgs e)
         {
-            DateCenter.province = txtpetrol_province.Text;
-            DateCenter.city = txtpetrol_city.Text;
-            DateCenter.town = txtpetrol_town.Text;
-            DateCenter.name = txtpetrol_name.Text;
-            DateCenter.tell = txtpetrol_tell.Text;
-            DateCenter.fax = txtpetrol_fax.Text;
-            DateCenter.post = txtpetrol_post.Text;
-            DateCenter.address = txtpetrol_address.Text;
-            DateCenter.centerid = txtpetrol_idcenter.Text;
-            DateCenter.lineid = txtpetrol_line.Text;
-            DateCenter.owner = txtpetrol_onwername.Text;
-            DateCenter.Real_legal = txtpetrol_Real_legal.Text;
-            DateCenter.Ownership = txtpetrol_Ownership.Text;
-            if (DateCenter.select == 1)
+            DataCenter.province = txtpetrol_province.Text;
+            DataCenter.city = txtpetrol_city.Text;
+            DataCenter.town = txtpetrol_town.Text;
+            DataCenter.name = txtpetrol_name.Text;
+            DataCenter.tell = txtpetrol_tell.Text;
+            DataCenter.fax = txtpetrol_fax.Text;
+            DataCenter.post = txtpetrol_post.Text;
+            DataCenter.address = txtpetrol_address.Text;
+            DataCenter.centerid = txtpetrol_idcenter.Text;
+            DataCenter.lineid = txtpetrol_line.Text;
+            DataCenter.owner = txtpetrol_onwername.Text;
+            DataCenter.Real_legal = txtpetrol_Real_legal.Text;
+            DataCenter.Ownership = txtpetrol_Ownership.Text;
+            if (DataCenter.select == 1)
             {
                 new frm_NewCenter().Show();
             }
@@ -746,7 +746,7 @@ namespace SelteRia
             txtpetrol_Real_legal.Enabled = txtpetrol_Ownership.Enabled = false;
             panelAttention.Visible = true;
             lb_Attention.Text = "دریافت کدبرای سامانه چشمی در سامانه سیمفا";
-            DateCenter.select = 4;
+            DataCenter.select = 4;
         }
 
         public bool check_mail(string email)

@@ -86,10 +86,10 @@ namespace SelteRia
 
                     // This relative path resolves against the current working directory.
                     report.Load("Stimulsoft.Report.mrt");
-                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DateCenter.province + "    شهرستان : " + DateCenter.city + "    شهر : " + DateCenter.town + "      ";
-                    report.Dictionary.Variables["Variable10"].Value = "نام مرکز : " + DateCenter.name + "     حقیقی/حقوقی : " + DateCenter.Real_legal + "      نوع مالکیت : " + DateCenter.Ownership;
-                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DateCenter.tell + "      فکس : " + DateCenter.fax + "      کدپستی : " + DateCenter.post;
-                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DateCenter.address;
+                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DataCenter.province + "    شهرستان : " + DataCenter.city + "    شهر : " + DataCenter.town + "      ";
+                    report.Dictionary.Variables["Variable10"].Value = "نام مرکز : " + DataCenter.name + "     حقیقی/حقوقی : " + DataCenter.Real_legal + "      نوع مالکیت : " + DataCenter.Ownership;
+                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DataCenter.tell + "      فکس : " + DataCenter.fax + "      کدپستی : " + DataCenter.post;
+                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DataCenter.address;
                     report.Dictionary.Variables["Variable4"].Value = "نام ونام خانوادگی  : " + Lname1.Text + "      کدملی : " + NationalCode1.Text + "      موبایل : " + mobile1.Text;
                     report.Dictionary.Variables["Variable5"].Value = "مقطع/رشته تحصیلی : " + Grade1.Text + "-" + FieldofStudy1.Text;
                     report.Dictionary.Variables["Variable6"].Value = "Email : " + email1.Text;

@@ -24,13 +24,13 @@ namespace SelteRia
         String a1, a2, b1, b2, c1, c2 = "";
         static bool result = false;
         /// <summary>
-        /// Builds and shows a report for the request type in DateCenter.select: 3 is extra lines, 2
+        /// Builds and shows a report for the request type in DataCenter.select: 3 is extra lines, 2
         /// is adding staff, 4 is an inspection code. Any other value does nothing. Each branch
         /// stops at the first failed check with a message, before the progress display starts.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            if (DateCenter.select == 3)
+            if (DataCenter.select == 3)
             {
                 clsProgress p = new clsProgress();
                 try
@@ -56,10 +56,10 @@ namespace SelteRia
 
 
 
-                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DateCenter.province + "   شهرستان : " + DateCenter.city + "   شهر : " + DateCenter.town + "      ";
-                    report.Dictionary.Variables["Variable11"].Value = "نام مرکز:" + DateCenter.name + "   کد مرکز:" + DateCenter.centerid + "   تعداد خط:" + DateCenter.lineid + "    مدیرمرکز:" + DateCenter.owner;
-                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DateCenter.tell + "      فکس : " + DateCenter.fax + "      کدپستی : " + DateCenter.post;
-                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DateCenter.address;
+                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DataCenter.province + "   شهرستان : " + DataCenter.city + "   شهر : " + DataCenter.town + "      ";
+                    report.Dictionary.Variables["Variable11"].Value = "نام مرکز:" + DataCenter.name + "   کد مرکز:" + DataCenter.centerid + "   تعداد خط:" + DataCenter.lineid + "    مدیرمرکز:" + DataCenter.owner;
+                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DataCenter.tell + "      فکس : " + DataCenter.fax + "      کدپستی : " + DataCenter.post;
+                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DataCenter.address;
                     report.Dictionary.Variables["Variable4"].Value = "تعداد خط   : " + lineCount.Text;
 
 
@@ -78,7 +78,7 @@ namespace SelteRia
                     MessageBox.Show("مشکلی رخ  داده است لطفا با کارشناسان اتحادیه تماس بگیرید");
                 }
             }
-            else if (DateCenter.select == 2)
+            else if (DataCenter.select == 2)
             {
                 clsProgress p = new clsProgress();
                 try
@@ -157,10 +157,10 @@ namespace SelteRia
                     // Modes 2 and 4 load the same template, and this heading is the only value
                     // that differs between them.
                     report.Dictionary.Variables["Variable14"].Value = "افزودن کارشناس/کاربر";
-                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DateCenter.province + "   شهرستان : " + DateCenter.city + "   شهر : " + DateCenter.town + "      ";
-                    report.Dictionary.Variables["Variable11"].Value = "نام مرکز:" + DateCenter.name + "   کد مرکز:" + DateCenter.centerid + "   تعداد خط:" + DateCenter.lineid + "    مدیرمرکز:" + DateCenter.owner;
-                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DateCenter.tell + "     فکس : " + DateCenter.fax + "      کدپستی : " + DateCenter.post;
-                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DateCenter.address;
+                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DataCenter.province + "   شهرستان : " + DataCenter.city + "   شهر : " + DataCenter.town + "      ";
+                    report.Dictionary.Variables["Variable11"].Value = "نام مرکز:" + DataCenter.name + "   کد مرکز:" + DataCenter.centerid + "   تعداد خط:" + DataCenter.lineid + "    مدیرمرکز:" + DataCenter.owner;
+                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DataCenter.tell + "     فکس : " + DataCenter.fax + "      کدپستی : " + DataCenter.post;
+                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DataCenter.address;
 
                     report.Dictionary.Variables["Variable4"].Value = "نام ونام خانوادگی  : " + Lname1.Text + "     کدملی : " + NationalCode1.Text + "     موبایل : " + mobile1.Text;
                     report.Dictionary.Variables["Variable5"].Value = "مقطع/رشته تحصیلی : " + Grade1.Text + "-" + FieldofStudy1.Text + "   /   کد خط :" + line1.Text;
@@ -199,7 +199,7 @@ namespace SelteRia
                 }
             }
 
-            else if (DateCenter.select == 4)
+            else if (DataCenter.select == 4)
             {
                 clsProgress p = new clsProgress();
                 try
@@ -273,10 +273,10 @@ namespace SelteRia
 
 
                     report.Dictionary.Variables["Variable14"].Value = "دریافت کد چشمی برای مرکز ";
-                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DateCenter.province + "   شهرستان : " + DateCenter.city + "   شهر : " + DateCenter.town + "      ";
-                    report.Dictionary.Variables["Variable11"].Value = "نام مرکز:" + DateCenter.name + "   کد مرکز:" + DateCenter.centerid + "   تعداد خط:" + DateCenter.lineid + "    مدیرمرکز:" + DateCenter.owner;
-                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DateCenter.tell + "     فکس : " + DateCenter.fax + "      کدپستی : " + DateCenter.post;
-                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DateCenter.address;
+                    report.Dictionary.Variables["Variable1"].Value = "استان : " + DataCenter.province + "   شهرستان : " + DataCenter.city + "   شهر : " + DataCenter.town + "      ";
+                    report.Dictionary.Variables["Variable11"].Value = "نام مرکز:" + DataCenter.name + "   کد مرکز:" + DataCenter.centerid + "   تعداد خط:" + DataCenter.lineid + "    مدیرمرکز:" + DataCenter.owner;
+                    report.Dictionary.Variables["Variable2"].Value = "تلفن تماس : " + DataCenter.tell + "     فکس : " + DataCenter.fax + "      کدپستی : " + DataCenter.post;
+                    report.Dictionary.Variables["Variable3"].Value = "آدرس : " + DataCenter.address;
 
                     report.Dictionary.Variables["Variable4"].Value = "نام ونام خانوادگی  : " + Lname1.Text + "     کدملی : " + NationalCode1.Text + "     موبایل : " + mobile1.Text;
                     report.Dictionary.Variables["Variable5"].Value = "مقطع/رشته تحصیلی : " + Grade1.Text + "-" + FieldofStudy1.Text + "   /   کد خط :" + line1.Text;
@@ -451,19 +451,19 @@ namespace SelteRia
         /// </summary>
         private void frm_User_Load(object sender, EventArgs e)
         {
-            if (DateCenter.select == 3)
+            if (DataCenter.select == 3)
             {
                 lineCount.Enabled = true;
                 // Disabling a group box also disables every control inside it.
                 cbm_premission.Enabled = groupModir.Enabled = groupkarshinas.Enabled = false;
 
             }
-            else if (DateCenter.select == 2)
+            else if (DataCenter.select == 2)
             {
                 lineCount.Enabled = false;
                 cbm_premission.Enabled = groupModir.Enabled = groupkarshinas.Enabled = true;
             }
-            else if (DateCenter.select == 4)
+            else if (DataCenter.select == 4)
             {
                 groupkarshinas.Enabled = lineCount.Enabled = false;
                 groupModir.Enabled = true;
