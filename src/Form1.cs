@@ -13,7 +13,6 @@ namespace SelteRia
     public partial class Form1 : Form
     {
         #region Field
-        private static bool result;
         private string change_1, change_2, change_3;
         #endregion
         public Form1()
@@ -704,33 +703,30 @@ namespace SelteRia
                 // These codes pass the checksum on their own, so they are rejected by name. For
                 // example, "1111111111" sums to 54, 54 % 11 = 10, and 11 - 10 = 1 is its own last
                 // digit. "0000000000" sums to 0 with check digit 0.
-                string[] ValueNat = new string[] { "0000000000", "1111111111", "2222222222", "3333333333", "4444444444", "5555555555", "6666666666", "7777777777", "8888888888", "9999999999" };
-                if (ValueNat.Contains(nationalCode) || nationalCode.Length != 10)
+                string[] invalidCodes = new string[] { "0000000000", "1111111111", "2222222222", "3333333333", "4444444444", "5555555555", "6666666666", "7777777777", "8888888888", "9999999999" };
+                if (invalidCodes.Contains(nationalCode) || nationalCode.Length != 10)
                 {
                     return false;
                 }
                 // Any length but ten is refused above, and a non-ASCII or non-digit character
                 // throws in Convert.ToInt32, which ends in the catch.
-                char[] chArray = nationalCode.ToCharArray();
+                char[] digits = nationalCode.ToCharArray();
                 // Worked example: for 123456789x the sum is 10+18+24+28+30+30+28+24+18 = 210.
-                int num = (Convert.ToInt32(chArray[0].ToString()) * 10) + (Convert.ToInt32(chArray[1].ToString()) * 9) + (Convert.ToInt32(chArray[2].ToString()) * 8) +
-                (Convert.ToInt32(chArray[3].ToString()) * 7) + (Convert.ToInt32(chArray[4].ToString()) * 6) + (Convert.ToInt32(chArray[5].ToString()) * 5) +
-                (Convert.ToInt32(chArray[6].ToString()) * 4) + (Convert.ToInt32(chArray[7].ToString()) * 3) + (Convert.ToInt32(chArray[8].ToString()) * 2);
-                int num2 = Convert.ToInt32(chArray[9].ToString());
+                int sum = (Convert.ToInt32(digits[0].ToString()) * 10) + (Convert.ToInt32(digits[1].ToString()) * 9) + (Convert.ToInt32(digits[2].ToString()) * 8) +
+                (Convert.ToInt32(digits[3].ToString()) * 7) + (Convert.ToInt32(digits[4].ToString()) * 6) + (Convert.ToInt32(digits[5].ToString()) * 5) +
+                (Convert.ToInt32(digits[6].ToString()) * 4) + (Convert.ToInt32(digits[7].ToString()) * 3) + (Convert.ToInt32(digits[8].ToString()) * 2);
+                int controlDigit = Convert.ToInt32(digits[9].ToString());
                 // Continuing the example: 210 % 11 = 1. That is below 2, so the check digit must
                 // be 1 itself, and 1234567891 passes.
-                int num3 = num % 11;
+                int remainder = sum % 11;
                 // A remainder of 0 or 1 is the check digit itself. A remainder r of 2 to 10 needs
                 // the check digit 11 - r. For example, r = 4 needs 7.
-                return (((num3 < 2) && (num2 == num3)) || ((num3 >= 2) && ((11 - num3) == num2)));
+                return (((remainder < 2) && (controlDigit == remainder)) || ((remainder >= 2) && ((11 - remainder) == controlDigit)));
             }
             catch
             {
-                result = false;
+                return false;
             }
-
-            // Reached only through the catch, which has just set result to false.
-            return result;
         }
 
         private void tabPage10_Click(object sender, EventArgs e)

@@ -11,9 +11,6 @@ namespace SelteRia
 {
     public partial class frm_NewCenter : Form
     {
-        #region Field
-        private static bool result;
-        #endregion
         public frm_NewCenter()
         {
             InitializeComponent();
@@ -131,30 +128,22 @@ namespace SelteRia
                 if (blacklist.Contains(nationalCode) || nationalCode.Length != 10)
                     return false;
 
-                var chars = nationalCode.ToCharArray();
-                var num0 = Convert.ToInt32(chars[0].ToString()) * 10;
-                var num2 = Convert.ToInt32(chars[1].ToString()) * 9;
-                var num3 = Convert.ToInt32(chars[2].ToString()) * 8;
-                var num4 = Convert.ToInt32(chars[3].ToString()) * 7;
-                var num5 = Convert.ToInt32(chars[4].ToString()) * 6;
-                var num6 = Convert.ToInt32(chars[5].ToString()) * 5;
-                var num7 = Convert.ToInt32(chars[6].ToString()) * 4;
-                var num8 = Convert.ToInt32(chars[7].ToString()) * 3;
-                var num9 = Convert.ToInt32(chars[8].ToString()) * 2;
-                var a = Convert.ToInt32(chars[9].ToString());
+                var digits = nationalCode.ToCharArray();
+                var controlDigit = Convert.ToInt32(digits[9].ToString());
 
                 // Weights run 10 down to 2. For 0012345679 the sum is 112 and 112 % 11 = 2, so the
                 // check digit must be 11 - 2 = 9.
-                var b = ((((((((num0 + num2) + num3) + num4) + num5) + num6) + num7) + num8) + num9) % 11;
+                var remainder = (Convert.ToInt32(digits[0].ToString()) * 10 + Convert.ToInt32(digits[1].ToString()) * 9 + Convert.ToInt32(digits[2].ToString()) * 8 +
+                    Convert.ToInt32(digits[3].ToString()) * 7 + Convert.ToInt32(digits[4].ToString()) * 6 + Convert.ToInt32(digits[5].ToString()) * 5 +
+                    Convert.ToInt32(digits[6].ToString()) * 4 + Convert.ToInt32(digits[7].ToString()) * 3 + Convert.ToInt32(digits[8].ToString()) * 2) % 11;
                 // A remainder of 0 or 1 is used directly as the check digit. Otherwise the check
                 // digit is 11 minus the remainder.
-                return (b < 2 && a == b) || (b >= 2 && 11 - b == a);
+                return (remainder < 2 && controlDigit == remainder) || (remainder >= 2 && 11 - remainder == controlDigit);
             }
             catch
             {
-                result = false;
+                return false;
             }
-            return result;
         }
         public bool check_mail(string email)
         {

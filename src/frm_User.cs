@@ -22,7 +22,6 @@ namespace SelteRia
         /// "-" + r_az_1.Text. In mode 2 all are emptied on each print, then set for each ticked box.
         /// </summary>
         String a1, a2, b1, b2, c1, c2 = "";
-        static bool result = false;
         /// <summary>
         /// Builds and shows a report for the request type in DataCenter.select: 3 is extra lines, 2
         /// is adding staff, 4 is an inspection code. Any other value does nothing. Each branch
@@ -387,19 +386,11 @@ namespace SelteRia
 
                 // Any length but ten is refused above. A null string or a non-digit character
                 // throws there or in Convert.ToInt32, and the catch then returns false.
-                var chArray = nationalCode.ToCharArray();
-                var num0 = Convert.ToInt32(chArray[0].ToString()) * 10;
-                var num2 = Convert.ToInt32(chArray[1].ToString()) * 9;
-                var num3 = Convert.ToInt32(chArray[2].ToString()) * 8;
-                var num4 = Convert.ToInt32(chArray[3].ToString()) * 7;
-                var num5 = Convert.ToInt32(chArray[4].ToString()) * 6;
-                var num6 = Convert.ToInt32(chArray[5].ToString()) * 5;
-                var num7 = Convert.ToInt32(chArray[6].ToString()) * 4;
-                var num8 = Convert.ToInt32(chArray[7].ToString()) * 3;
-                var num9 = Convert.ToInt32(chArray[8].ToString()) * 2;
-                var controlDigit = Convert.ToInt32(chArray[9].ToString());
-
-                var sum = (((((((num0 + num2) + num3) + num4) + num5) + num6) + num7) + num8) + num9;
+                var digits = nationalCode.ToCharArray();
+                var sum = Convert.ToInt32(digits[0].ToString()) * 10 + Convert.ToInt32(digits[1].ToString()) * 9 + Convert.ToInt32(digits[2].ToString()) * 8 +
+                    Convert.ToInt32(digits[3].ToString()) * 7 + Convert.ToInt32(digits[4].ToString()) * 6 + Convert.ToInt32(digits[5].ToString()) * 5 +
+                    Convert.ToInt32(digits[6].ToString()) * 4 + Convert.ToInt32(digits[7].ToString()) * 3 + Convert.ToInt32(digits[8].ToString()) * 2;
+                var controlDigit = Convert.ToInt32(digits[9].ToString());
                 var remainder = sum % 11;
 
                 // The last digit is a mod-11 check digit. The first nine digits are weighted 10
@@ -410,11 +401,8 @@ namespace SelteRia
             }
             catch
             {
-                // result is static, starts false and is only ever assigned false, so every
-                // exception path returns false.
-                result = false;
+                return false;
             }
-            return result;
         }
         public bool check_mail(string email)
         {
